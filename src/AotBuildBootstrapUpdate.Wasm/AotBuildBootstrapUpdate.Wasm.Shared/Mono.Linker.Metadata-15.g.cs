@@ -1,0 +1,18 @@
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_177
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var typeBuilder = parent ?? new global::Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Automation.Peers.MediaPlayerElementAutomationPeer));
+
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_001.Build(typeBuilder);
+
+			return typeBuilder;
+		}
+
+	}
+}

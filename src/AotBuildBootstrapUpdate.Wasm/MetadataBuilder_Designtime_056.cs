@@ -1,0 +1,29 @@
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Controls;
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_056
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build((global::Uno.UI.DataBinding.BindableType)null);
+		}
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = (parent) ?? (new global::Uno.UI.DataBinding.BindableType(11, typeof(global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)));
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_002.Build(bindableType);
+			bindableType.AddProperty("IsReadOnly", typeof(bool), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).IsReadOnly, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("Value", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Value, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("SmallChange", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).SmallChange, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("LargeChange", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).LargeChange, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("Minimum", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Minimum, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("Maximum", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Maximum, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			return bindableType;
+		}
+	}
+}

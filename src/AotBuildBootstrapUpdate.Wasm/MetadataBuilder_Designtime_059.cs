@@ -1,0 +1,23 @@
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Controls;
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_059
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build((global::Uno.UI.DataBinding.BindableType)null);
+		}
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = (parent) ?? (new global::Uno.UI.DataBinding.BindableType(5, typeof(global::Microsoft.UI.Xaml.Controls.ProgressRingAutomationPeer)));
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_002.Build(bindableType);
+			return bindableType;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Controls;
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_074
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build((global::Uno.UI.DataBinding.BindableType)null);
+		}
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = (parent) ?? (new global::Uno.UI.DataBinding.BindableType(146, typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton)));
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_073.Build(bindableType);
+			if ((parent) is null)
+			{
+				bindableType.AddActivator((() => new global::Microsoft.UI.Xaml.Controls.ToggleSplitButton()));
+			}
+			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton.IsCheckedProperty);
+			return bindableType;
+		}
+	}
+}

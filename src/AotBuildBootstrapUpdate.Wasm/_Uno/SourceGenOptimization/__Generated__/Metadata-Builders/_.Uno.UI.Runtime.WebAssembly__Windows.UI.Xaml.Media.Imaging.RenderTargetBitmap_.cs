@@ -1,0 +1,29 @@
+#pragma warning disable
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_613
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build() => Build(null);
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
+				7,
+				type: typeof(Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap)
+			);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_504.Build(bindableType);
+			if (parent is null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			bindableType.AddProperty(Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap.PixelHeightProperty);
+			bindableType.AddProperty(Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap.PixelWidthProperty);
+			
+			return bindableType;
+		}
+
+		private static object CreateInstance()
+			=> new Windows.UI.Xaml.Media.Imaging.RenderTargetBitmap();
+	}
+}

@@ -1,0 +1,53 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.Xaml;
+using Uno.UI.Xaml.Controls;
+using Uno.UI.Xaml.Media;
+using Uno.UI.DataBinding;
+using Uno.Logging;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Markup;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Shapes;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Resources;
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_388
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new Uno.UI.DataBinding.BindableType(115, typeof(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer));
+			MetadataBuilder_023.Build(type);
+			if (parent == null)
+			{
+				type.AddActivator(new global::Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+			}
+			
+			type.AddProperty(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer.AutoPlayProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer.IsAnimatedVisualLoadedProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer.IsPlayingProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer.PlaybackRateProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer.FallbackContentProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer.SourceProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer.StretchProperty);
+			type.AddProperty(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer.DurationProperty);
+
+
+			return type;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer();
+		}
+	}
+}

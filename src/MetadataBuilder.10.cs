@@ -1,0 +1,41 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.Xaml;
+using Uno.UI.DataBinding;
+using Uno.Extensions;
+
+#pragma warning disable 114 // new keyword hiding
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_291
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+				151,
+				typeof(global::Windows.UI.Xaml.Controls.InkToolbarRulerButton)
+			));
+
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_283.Build(that);
+
+			if(parent == null)
+			{
+				that.AddActivator(CreateInstance);
+			}
+
+			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarRulerButton.RulerProperty);
+
+			return that;
+		}
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.InkToolbarRulerButton();
+		}
+	}
+}

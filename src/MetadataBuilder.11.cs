@@ -1,0 +1,45 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.Xaml;
+using Uno.UI.DataBinding;
+using Uno.Extensions;
+
+#pragma warning disable 114 // new keyword hiding
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_292
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+				156,
+				typeof(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton)
+			));
+
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_288.Build(that);
+
+			if(parent == null)
+			{
+				that.AddActivator(CreateInstance);
+			}
+
+			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.IsProtractorItemVisibleProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.IsRulerItemVisibleProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.ProtractorProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.RulerProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.SelectedStencilProperty);
+
+			return that;
+		}
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.InkToolbarStencilButton();
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.Xaml;
+using Uno.UI.DataBinding;
+using Uno.Extensions;
+
+#pragma warning disable 114 // new keyword hiding
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_295
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+				116,
+				typeof(global::Windows.UI.Xaml.Controls.ItemsPresenter)
+			));
+
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_023.Build(that);
+
+			if(parent == null)
+			{
+				that.AddActivator(CreateInstance);
+			}
+
+			that.AddProperty("AreHorizontalSnapPointsRegular", typeof(bool), GetAreHorizontalSnapPointsRegular);
+			that.AddProperty("AreVerticalSnapPointsRegular", typeof(bool), GetAreVerticalSnapPointsRegular);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.PaddingProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderTemplateProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderTransitionsProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterTemplateProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterTransitionsProperty);
+
+			return that;
+		}
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.ItemsPresenter();
+		}
+		private static object GetAreHorizontalSnapPointsRegular(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((global::Windows.UI.Xaml.Controls.ItemsPresenter)instance).AreHorizontalSnapPointsRegular;
+		}
+		private static object GetAreVerticalSnapPointsRegular(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((global::Windows.UI.Xaml.Controls.ItemsPresenter)instance).AreVerticalSnapPointsRegular;
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.Xaml;
+using Uno.UI.DataBinding;
+using Uno.Extensions;
+
+#pragma warning disable 114 // new keyword hiding
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_299
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+				28,
+				typeof(global::Windows.UI.Xaml.Controls.ListPickerFlyout)
+			));
+
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_250.Build(that);
+
+			if(parent == null)
+			{
+				that.AddActivator(CreateInstance);
+			}
+
+			that.AddProperty("SelectedItems", typeof(global::System.Collections.Generic.IList<object>), GetSelectedItems);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ListPickerFlyout.DisplayMemberPathProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ListPickerFlyout.ItemTemplateProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ListPickerFlyout.ItemsSourceProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ListPickerFlyout.SelectedIndexProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ListPickerFlyout.SelectedItemProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ListPickerFlyout.SelectedValuePathProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ListPickerFlyout.SelectedValueProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.ListPickerFlyout.SelectionModeProperty);
+
+			return that;
+		}
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.ListPickerFlyout();
+		}
+		private static object GetSelectedItems(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return (global::System.Collections.Generic.IList<object>)((global::Windows.UI.Xaml.Controls.ListPickerFlyout)instance).SelectedItems;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.Xaml;
+using Uno.UI.DataBinding;
+using Uno.Extensions;
+
+#pragma warning disable 114 // new keyword hiding
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_286
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+				149,
+				typeof(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem)
+			));
+
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_216.Build(that);
+
+			if(parent == null)
+			{
+				that.AddActivator(CreateInstance);
+			}
+
+			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem.IsCheckedProperty);
+			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem.KindProperty);
+
+			return that;
+		}
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem();
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using Uno.Extensions;
+using Uno.Foundation;
+using System.Numerics;
+using Uno.UI.DataBinding;
+using Uno.Logging;
+using Uno.Collections;
+using Microsoft.Extensions.Logging;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Provider;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Markup;
+using Windows.UI.Xaml.Media;
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	/// <summary>
+	/// For internal usage, use BindableMetadata provider instead 
+	/// </summary>
+	internal static class MetadataBuilder_376
+	{
+		internal static IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			
+			var bindableType = parent ?? new BindableType(183, typeof (global::Windows.UI.Xaml.Controls.TreeViewList));
+
+			MetadataBuilder_084.Build(bindableType);
+
+			
+			if(parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			
+			return bindableType;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.TreeViewList();
+		}
+	}
+}

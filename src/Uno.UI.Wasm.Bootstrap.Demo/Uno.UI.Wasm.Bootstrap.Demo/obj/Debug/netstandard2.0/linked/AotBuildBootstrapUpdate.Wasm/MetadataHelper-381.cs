@@ -1,0 +1,59 @@
+using Uno.Extensions;
+using Uno.Foundation;
+using System.Numerics;
+using Uno.UI.DataBinding;
+using Uno.Logging;
+using Uno.Collections;
+using Microsoft.Extensions.Logging;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Provider;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Markup;
+using Windows.UI.Xaml.Media;
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	/// <summary>
+	/// For internal usage, use BindableMetadata provider instead 
+	/// </summary>
+	internal static class MetadataBuilder_381
+	{
+		internal static IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			
+			var bindableType = parent ?? new BindableType(116, typeof (global::Windows.UI.Xaml.Controls.VirtualizingPanel));
+
+			MetadataBuilder_041.Build(bindableType);
+
+			
+			if(parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+				bindableType.AddProperty("ItemContainerGenerator", typeof(global::Windows.UI.Xaml.Controls.ItemContainerGenerator), GetItemContainerGenerator, null);
+			
+			return bindableType;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.VirtualizingPanel();
+		}
+
+		private static object GetItemContainerGenerator(object instance, DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((global::Windows.UI.Xaml.Controls.VirtualizingPanel)instance).ItemContainerGenerator;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_116
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.PropertyPath));
+			businessType.AddProperty("Path", typeof(string), new Uno.UI.DataBinding.PropertyGetterHandler(GetPath), null);
+			businessType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
+			businessType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
+			businessType.AddProperty(global::Windows.UI.Xaml.PropertyPath.DataContextProperty);
+			businessType.AddProperty(global::Windows.UI.Xaml.PropertyPath.TemplatedParentProperty);
+
+			return businessType;
+
+			static object GetPath(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			{
+				return ((global::Windows.UI.Xaml.PropertyPath)instance).Path;
+			}
+			static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			{
+				return ((global::Windows.UI.Xaml.PropertyPath)instance).Dispatcher;
+			}
+			static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+			{
+				return ((global::Windows.UI.Xaml.PropertyPath)instance).IsStoreInitialized;
+			}
+		}
+	}
+}

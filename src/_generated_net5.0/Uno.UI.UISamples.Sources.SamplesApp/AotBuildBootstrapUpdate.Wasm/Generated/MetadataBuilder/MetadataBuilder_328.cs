@@ -1,0 +1,39 @@
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+using Uno.UI.DataBinding;
+using Uno.Extensions;
+using Uno.Logging;
+using Uno.Disposables;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Media;
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static partial class MetadataBuilder_328
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				6,
+				typeof(global::Windows.UI.Xaml.Controls.PathIconSource));
+
+			MetadataBuilder_227.Build(bindableType);
+
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+
+			// Property: Data - Bindable Dependency Property
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.PathIconSource.DataProperty);
+
+			return bindableType;
+		}
+
+		static object CreateInstance() => new global::Windows.UI.Xaml.Controls.PathIconSource();
+	}
+}

@@ -1,0 +1,39 @@
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+using Uno.UI.DataBinding;
+using Uno.Extensions;
+using Uno.Logging;
+using Uno.Disposables;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Media;
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static partial class MetadataBuilder_333
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				143,
+				typeof(global::Windows.UI.Xaml.Controls.PivotItem));
+
+			MetadataBuilder_028.Build(bindableType);
+
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+
+			// Property: Header - Bindable Dependency Property
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.PivotItem.HeaderProperty);
+
+			return bindableType;
+		}
+
+		static object CreateInstance() => new global::Windows.UI.Xaml.Controls.PivotItem();
+	}
+}

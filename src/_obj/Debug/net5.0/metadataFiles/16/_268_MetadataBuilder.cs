@@ -1,0 +1,35 @@
+using Windows.UI.Xaml.Controls;
+namespace AotBuildBootstrapUpdate.Wasm
+{
+	internal static class MetadataBuilder_268
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			Uno.UI.DataBinding.BindableType type0 = parent ?? new Uno.UI.DataBinding.BindableType(141, typeof(global::Windows.UI.Xaml.Controls.HandwritingView));
+
+			MetadataBuilder_026.Build(type0);
+
+			if (parent == null)
+			{
+				type0.AddActivator(CreateInstance);
+			}
+
+			type0.AddProperty(global::Windows.UI.Xaml.Controls.HandwritingView.AreCandidatesEnabledProperty);
+			type0.AddProperty(global::Windows.UI.Xaml.Controls.HandwritingView.IsOpenProperty);
+			type0.AddProperty(global::Windows.UI.Xaml.Controls.HandwritingView.PlacementAlignmentProperty);
+			type0.AddProperty(global::Windows.UI.Xaml.Controls.HandwritingView.PlacementTargetProperty);
+
+			return type0;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.HandwritingView();
+		}
+	}
+}

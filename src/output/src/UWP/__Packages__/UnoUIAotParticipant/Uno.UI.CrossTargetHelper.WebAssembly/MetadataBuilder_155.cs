@@ -1,0 +1,20 @@
+#pragma warning disable 1591
+using Uno.UI;
+using Uno.UI.Xaml.Core;
+using Windows.UI.Xaml.Automation.Peers;
+using View = Windows.UI.Xaml.Automation.Peers.GridViewAutomationPeer;
+
+namespace AotBuildBootstrapUpdate.Wasm
+{
+    internal static class MetadataBuilder_155
+    {
+        internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+        internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+        {
+            var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(10, typeof(View));
+
+            MetadataBuilder_018.Build(bindableType);
+            return bindableType;
+        }
+    }
+}
