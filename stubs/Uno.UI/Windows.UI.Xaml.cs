@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using Windows.ApplicationModel.Activation;
+using Windows.UI.Core;
 using Windows.UI.Xaml.Controls;
 
 namespace Windows.UI.Xaml
@@ -25,9 +26,25 @@ namespace Windows.UI.Xaml
 			=> new DependencyProperty(name, propertyType, ownerType);
 	}
 
+	public enum DependencyPropertyValuePrecedences
+	{
+	}
+
 	public partial class DependencyObject
 	{
+		private static readonly CoreDispatcher _dispatcher = new CoreDispatcher();
 		private readonly Dictionary<DependencyProperty, object> _values = new Dictionary<DependencyProperty, object>();
+
+		public static DependencyProperty DataContextProperty { get; } = DependencyProperty.Register("DataContext", typeof(object), typeof(DependencyObject));
+
+		public static DependencyProperty TemplatedParentProperty { get; } = DependencyProperty.Register("TemplatedParent", typeof(DependencyObject), typeof(DependencyObject));
+
+		/// <summary>
+		/// The stand-in has one UI thread, and so one dispatcher.
+		/// </summary>
+		public CoreDispatcher Dispatcher => _dispatcher;
+
+		public bool IsStoreInitialized => _values != null;
 
 		public object GetValue(DependencyProperty property)
 			=> _values.TryGetValue(property, out var value) ? value : null;
@@ -103,6 +120,13 @@ namespace Windows.UI.Xaml
 				}
 			}
 		}
+	}
+}
+
+namespace Windows.UI.Core
+{
+	public sealed class CoreDispatcher
+	{
 	}
 }
 

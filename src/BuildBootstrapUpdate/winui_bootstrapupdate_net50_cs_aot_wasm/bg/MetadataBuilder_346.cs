@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 147,
-				associatedType: typeof(Windows.UI.Xaml.Controls.ScrollContentPresenter)				
+				typeIndex: 147,
+				type: typeof(Windows.UI.Xaml.Controls.ScrollContentPresenter)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_245.Build(bindableType);

@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 185,
-				associatedType: typeof(Windows.UI.Xaml.Controls.ScrollViewer)				
+				typeIndex: 185,
+				type: typeof(Windows.UI.Xaml.Controls.ScrollViewer)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_028.Build(bindableType);

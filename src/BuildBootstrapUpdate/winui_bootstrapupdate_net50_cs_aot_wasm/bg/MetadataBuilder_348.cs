@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 143,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SearchBox)				
+				typeIndex: 143,
+				type: typeof(Windows.UI.Xaml.Controls.SearchBox)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_026.Build(bindableType);

@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 142,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SemanticZoom)				
+				typeIndex: 142,
+				type: typeof(Windows.UI.Xaml.Controls.SemanticZoom)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_026.Build(bindableType);

@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 145,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SplitButton)				
+				typeIndex: 145,
+				type: typeof(Windows.UI.Xaml.Controls.SplitButton)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_028.Build(bindableType);

@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 7,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SplitButtonAutomationPeer)				
+				typeIndex: 7,
+				type: typeof(Windows.UI.Xaml.Controls.SplitButtonAutomationPeer)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_001.Build(bindableType);

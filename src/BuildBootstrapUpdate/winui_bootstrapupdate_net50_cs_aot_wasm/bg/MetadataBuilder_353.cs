@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 147,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SplitView)				
+				typeIndex: 147,
+				type: typeof(Windows.UI.Xaml.Controls.SplitView)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_026.Build(bindableType);

@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 121,
-				associatedType: typeof(Windows.UI.Xaml.Controls.StackPanel)				
+				typeIndex: 121,
+				type: typeof(Windows.UI.Xaml.Controls.StackPanel)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_041.Build(bindableType);

@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 120,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SwapChainBackgroundPanel)				
+				typeIndex: 120,
+				type: typeof(Windows.UI.Xaml.Controls.SwapChainBackgroundPanel)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_262.Build(bindableType);

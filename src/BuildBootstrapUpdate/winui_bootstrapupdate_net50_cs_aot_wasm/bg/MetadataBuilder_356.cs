@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 122,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SwapChainPanel)				
+				typeIndex: 122,
+				type: typeof(Windows.UI.Xaml.Controls.SwapChainPanel)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_262.Build(bindableType);

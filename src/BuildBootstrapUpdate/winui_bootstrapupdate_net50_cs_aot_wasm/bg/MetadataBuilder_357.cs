@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 146,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SwipeControl)				
+				typeIndex: 146,
+				type: typeof(Windows.UI.Xaml.Controls.SwipeControl)				
 			);
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_028.Build(bindableType);

@@ -14,8 +14,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			BindableType bindableType = parent ?? new BindableType(
-				bindableTypeId: 11,
-				associatedType: typeof(Windows.UI.Xaml.Controls.SwipeItem)				
+				typeIndex: 11,
+				type: typeof(Windows.UI.Xaml.Controls.SwipeItem)				
 			);
 
 			if (parent is null)
