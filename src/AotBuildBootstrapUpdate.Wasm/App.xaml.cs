@@ -34,6 +34,8 @@ namespace AotBuildBootstrapUpdate
 			global::AotBuildBootstrapUpdate.GlobalStaticResources.Initialize();
 			global::AotBuildBootstrapUpdate.GlobalStaticResources.RegisterDefaultStyles();
 			global::AotBuildBootstrapUpdate.GlobalStaticResources.RegisterResourceDictionariesBySource();
+
+			global::Uno.UI.DataBinding.BindableMetadata.Provider = new global::AotBuildBootstrapUpdate.Wasm.BindableMetadataProvider();
 		}
 	}
 }

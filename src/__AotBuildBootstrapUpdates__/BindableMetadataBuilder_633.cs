@@ -11,7 +11,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(146, typeof(global::MainPage));
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(146, typeof(global::AotBuildBootstrapUpdate.MainPage));
 
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_322.Build(type);
 
@@ -23,6 +23,6 @@ namespace AotBuildBootstrapUpdate.Wasm
 			return type;
 		}
 
-		private static object CreateInstance() => new global::MainPage();
+		private static object CreateInstance() => new global::AotBuildBootstrapUpdate.MainPage();
 	}
 }

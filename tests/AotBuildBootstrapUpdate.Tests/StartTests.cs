@@ -6,6 +6,7 @@ using Xunit;
 
 namespace AotBuildBootstrapUpdate.Tests
 {
+	[Collection("The app")]
 	public class StartTests
 	{
 		[Fact]
