@@ -51,13 +51,7 @@ namespace Uno.UI.DataBinding
 
 		public BindableType(int typeIndex, Type type)
 		{
-			TypeIndex = typeIndex;
-			Type = type;
 		}
-
-		public int TypeIndex { get; }
-
-		public Type Type { get; }
 
 		public void AddActivator(ActivatorDelegate activator)
 			=> _activator = activator;
