@@ -13,6 +13,12 @@ namespace BindingLookup
 	{
 		public static int Main(string[] args)
 		{
+			if (args.Length == 0)
+			{
+				Console.WriteLine("Usage: BindingLookup <type's full name> [<property name> [<value>]]");
+				return 1;
+			}
+
 			var model = new BindableMetadataProvider().GetBindableTypeByFullName(args[0]);
 			if (model == null)
 			{
@@ -24,7 +30,7 @@ namespace BindingLookup
 			if (instance == null)
 			{
 				Console.WriteLine($"{args[0]} has no activator.");
-				return 0;
+				return 1;
 			}
 
 			Console.WriteLine($"Created {instance.GetType().FullName}.");
