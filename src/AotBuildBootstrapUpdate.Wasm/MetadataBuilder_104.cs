@@ -8,16 +8,16 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Uno.Media.StreamGeometry));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Uno.Media.StreamGeometry));
 
-			MetadataBuilder_105.Build(businessType);
+			MetadataBuilder_105.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty("FillRule", typeof(global::Windows.UI.Xaml.Media.FillRule), new Uno.UI.DataBinding.PropertyGetterHandler(GetFillRule), new Uno.UI.DataBinding.PropertySetterHandler(SetFillRule));
+			bindableType.AddProperty("FillRule", typeof(global::Windows.UI.Xaml.Media.FillRule), new Uno.UI.DataBinding.PropertyGetterHandler(GetFillRule), new Uno.UI.DataBinding.PropertySetterHandler(SetFillRule));
 
-			return businessType;
+			return bindableType;
 
 			static void SetFillRule(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			{

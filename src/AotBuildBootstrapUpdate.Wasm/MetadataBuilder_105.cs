@@ -8,16 +8,16 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Geometry));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Geometry));
 
-			businessType.AddProperty("Bounds", typeof(global::Windows.Foundation.Rect), new Uno.UI.DataBinding.PropertyGetterHandler(GetBounds), null);
-			businessType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			businessType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
-			businessType.AddProperty(global::Windows.UI.Xaml.Media.Geometry.TransformProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.Media.Geometry.DataContextProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.Media.Geometry.TemplatedParentProperty);
+			bindableType.AddProperty("Bounds", typeof(global::Windows.Foundation.Rect), new Uno.UI.DataBinding.PropertyGetterHandler(GetBounds), null);
+			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Media.Geometry.TransformProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Media.Geometry.DataContextProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Media.Geometry.TemplatedParentProperty);
 
-			return businessType;
+			return bindableType;
 
 			static object GetBounds(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			{

@@ -8,15 +8,15 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(126, typeof(global::Uno.UI.Controls.ManagedItemsStackPanel));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(126, typeof(global::Uno.UI.Controls.ManagedItemsStackPanel));
 
-			MetadataBuilder_107.Build(businessType);
+			MetadataBuilder_107.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
 
-			return businessType;
+			return bindableType;
 
 			static object CreateInstance()
 			{

@@ -8,26 +8,26 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(126, typeof(global::Windows.UI.Xaml.Controls.ItemsStackPanel));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(126, typeof(global::Windows.UI.Xaml.Controls.ItemsStackPanel));
 
-			MetadataBuilder_041.Build(businessType);
+			MetadataBuilder_041.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty("ItemsUpdatingScrollMode", typeof(global::Windows.UI.Xaml.Controls.ItemsUpdatingScrollMode), new Uno.UI.DataBinding.PropertyGetterHandler(GetItemsUpdatingScrollMode), new Uno.UI.DataBinding.PropertySetterHandler(SetItemsUpdatingScrollMode));
-			businessType.AddProperty("FirstCacheIndex", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetFirstCacheIndex), null);
-			businessType.AddProperty("LastCacheIndex", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetLastCacheIndex), null);
-			businessType.AddProperty("ScrollingDirection", typeof(global::Windows.UI.Xaml.Controls.PanelScrollingDirection), new Uno.UI.DataBinding.PropertyGetterHandler(GetScrollingDirection), null);
-			businessType.AddProperty("FirstVisibleIndex", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetFirstVisibleIndex), null);
-			businessType.AddProperty("LastVisibleIndex", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetLastVisibleIndex), null);
-			businessType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.CacheLengthProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.AreStickyGroupHeadersEnabledProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.GroupHeaderPlacementProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.GroupPaddingProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.OrientationProperty);
+			bindableType.AddProperty("ItemsUpdatingScrollMode", typeof(global::Windows.UI.Xaml.Controls.ItemsUpdatingScrollMode), new Uno.UI.DataBinding.PropertyGetterHandler(GetItemsUpdatingScrollMode), new Uno.UI.DataBinding.PropertySetterHandler(SetItemsUpdatingScrollMode));
+			bindableType.AddProperty("FirstCacheIndex", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetFirstCacheIndex), null);
+			bindableType.AddProperty("LastCacheIndex", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetLastCacheIndex), null);
+			bindableType.AddProperty("ScrollingDirection", typeof(global::Windows.UI.Xaml.Controls.PanelScrollingDirection), new Uno.UI.DataBinding.PropertyGetterHandler(GetScrollingDirection), null);
+			bindableType.AddProperty("FirstVisibleIndex", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetFirstVisibleIndex), null);
+			bindableType.AddProperty("LastVisibleIndex", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetLastVisibleIndex), null);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.CacheLengthProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.AreStickyGroupHeadersEnabledProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.GroupHeaderPlacementProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.GroupPaddingProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsStackPanel.OrientationProperty);
 
-			return businessType;
+			return bindableType;
 
 			static object GetItemsUpdatingScrollMode(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			{

@@ -8,17 +8,17 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.AdaptiveTrigger));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.AdaptiveTrigger));
 
-			MetadataBuilder_109.Build(businessType);
+			MetadataBuilder_109.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty(global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty);
 
-			return businessType;
+			return bindableType;
 
 			static object CreateInstance()
 			{

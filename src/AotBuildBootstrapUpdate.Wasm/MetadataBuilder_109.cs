@@ -8,13 +8,13 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.StateTriggerBase));
-			businessType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			businessType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
-			businessType.AddProperty(global::Windows.UI.Xaml.StateTriggerBase.DataContextProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.StateTriggerBase.TemplatedParentProperty);
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.StateTriggerBase));
+			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
+			bindableType.AddProperty(global::Windows.UI.Xaml.StateTriggerBase.DataContextProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.StateTriggerBase.TemplatedParentProperty);
 
-			return businessType;
+			return bindableType;
 
 			static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			{

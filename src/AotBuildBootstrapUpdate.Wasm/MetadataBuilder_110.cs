@@ -8,16 +8,16 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.DataTemplate));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.DataTemplate));
 
-			MetadataBuilder_111.Build(businessType);
+			MetadataBuilder_111.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty(global::Windows.UI.Xaml.DataTemplate.ExtensionInstanceProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.DataTemplate.ExtensionInstanceProperty);
 
-			return businessType;
+			return bindableType;
 
 			static object CreateInstance()
 			{

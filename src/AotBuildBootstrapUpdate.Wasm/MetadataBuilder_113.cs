@@ -8,18 +8,18 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.DependencyObjectCollectionBase));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.DependencyObjectCollectionBase));
 
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			businessType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
-			businessType.AddProperty(global::Windows.UI.Xaml.DependencyObjectCollectionBase.DataContextProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.DependencyObjectCollectionBase.TemplatedParentProperty);
+			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
+			bindableType.AddProperty(global::Windows.UI.Xaml.DependencyObjectCollectionBase.DataContextProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.DependencyObjectCollectionBase.TemplatedParentProperty);
 
-			return businessType;
+			return bindableType;
 
 			static object CreateInstance()
 			{

@@ -8,17 +8,17 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.EventTrigger));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.EventTrigger));
 
-			MetadataBuilder_115.Build(businessType);
+			MetadataBuilder_115.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty("RoutedEvent", typeof(global::Windows.UI.Xaml.RoutedEvent), new Uno.UI.DataBinding.PropertyGetterHandler(GetRoutedEvent), new Uno.UI.DataBinding.PropertySetterHandler(SetRoutedEvent));
-			businessType.AddProperty("Actions", typeof(global::Windows.UI.Xaml.TriggerActionCollection), new Uno.UI.DataBinding.PropertyGetterHandler(GetActions), null);
+			bindableType.AddProperty("RoutedEvent", typeof(global::Windows.UI.Xaml.RoutedEvent), new Uno.UI.DataBinding.PropertyGetterHandler(GetRoutedEvent), new Uno.UI.DataBinding.PropertySetterHandler(SetRoutedEvent));
+			bindableType.AddProperty("Actions", typeof(global::Windows.UI.Xaml.TriggerActionCollection), new Uno.UI.DataBinding.PropertyGetterHandler(GetActions), null);
 
-			return businessType;
+			return bindableType;
 
 			static void SetRoutedEvent(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			{

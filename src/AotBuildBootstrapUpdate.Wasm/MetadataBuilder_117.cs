@@ -8,18 +8,18 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(8, typeof(global::Windows.UI.Xaml.Setter));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(8, typeof(global::Windows.UI.Xaml.Setter));
 
-			MetadataBuilder_118.Build(businessType);
+			MetadataBuilder_118.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty("Value", typeof(object), new Uno.UI.DataBinding.PropertyGetterHandler(GetValue), new Uno.UI.DataBinding.PropertySetterHandler(SetValue));
-			businessType.AddProperty("Target", typeof(global::Windows.UI.Xaml.TargetPropertyPath), new Uno.UI.DataBinding.PropertyGetterHandler(GetTarget), new Uno.UI.DataBinding.PropertySetterHandler(SetTarget));
-			businessType.AddProperty("Property", typeof(global::Windows.UI.Xaml.DependencyProperty), new Uno.UI.DataBinding.PropertyGetterHandler(GetProperty), new Uno.UI.DataBinding.PropertySetterHandler(SetProperty));
+			bindableType.AddProperty("Value", typeof(object), new Uno.UI.DataBinding.PropertyGetterHandler(GetValue), new Uno.UI.DataBinding.PropertySetterHandler(SetValue));
+			bindableType.AddProperty("Target", typeof(global::Windows.UI.Xaml.TargetPropertyPath), new Uno.UI.DataBinding.PropertyGetterHandler(GetTarget), new Uno.UI.DataBinding.PropertySetterHandler(SetTarget));
+			bindableType.AddProperty("Property", typeof(global::Windows.UI.Xaml.DependencyProperty), new Uno.UI.DataBinding.PropertyGetterHandler(GetProperty), new Uno.UI.DataBinding.PropertySetterHandler(SetProperty));
 
-			return businessType;
+			return bindableType;
 
 			static void SetValue(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			{

@@ -8,14 +8,14 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.SetterBase));
-			businessType.AddProperty("IsSealed", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsSealed), null);
-			businessType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			businessType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
-			businessType.AddProperty(global::Windows.UI.Xaml.SetterBase.DataContextProperty);
-			businessType.AddProperty(global::Windows.UI.Xaml.SetterBase.TemplatedParentProperty);
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.SetterBase));
+			bindableType.AddProperty("IsSealed", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsSealed), null);
+			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
+			bindableType.AddProperty(global::Windows.UI.Xaml.SetterBase.DataContextProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.SetterBase.TemplatedParentProperty);
 
-			return businessType;
+			return bindableType;
 
 			static object GetIsSealed(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			{

@@ -8,16 +8,16 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.SetterBaseCollection));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.SetterBaseCollection));
 
-			MetadataBuilder_113.Build(businessType);
+			MetadataBuilder_113.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty("IsSealed", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsSealed), null);
+			bindableType.AddProperty("IsSealed", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsSealed), null);
 
-			return businessType;
+			return bindableType;
 
 			static object CreateInstance()
 			{

@@ -8,16 +8,16 @@ namespace AotBuildBootstrapUpdate.Wasm
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var businessType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.StateTrigger));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.StateTrigger));
 
-			MetadataBuilder_109.Build(businessType);
+			MetadataBuilder_109.Build(bindableType);
 			if(parent == null)
 			{
-				businessType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				bindableType.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
 			}
-			businessType.AddProperty(global::Windows.UI.Xaml.StateTrigger.IsActiveProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.StateTrigger.IsActiveProperty);
 
-			return businessType;
+			return bindableType;
 
 			static object CreateInstance()
 			{

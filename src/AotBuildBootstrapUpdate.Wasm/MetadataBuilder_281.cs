@@ -17,22 +17,22 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				160,
 				typeof(global::Windows.UI.Xaml.Controls.InkToolbarCustomPenButton)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_277.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_277.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarCustomPenButton.ConfigurationContentProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarCustomPenButton.CustomPenProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarCustomPenButton.ConfigurationContentProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarCustomPenButton.CustomPenProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

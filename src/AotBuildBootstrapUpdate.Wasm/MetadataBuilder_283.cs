@@ -17,21 +17,21 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				150,
 				typeof(global::Windows.UI.Xaml.Controls.InkToolbarToggleButton)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_235.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_235.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty("ToggleKind", typeof(global::Windows.UI.Xaml.Controls.InkToolbarToggle), GetToggleKind);
+			bindableType.AddProperty("ToggleKind", typeof(global::Windows.UI.Xaml.Controls.InkToolbarToggle), GetToggleKind);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

@@ -17,22 +17,22 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				149,
 				typeof(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_216.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_216.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem.IsCheckedProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem.KindProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem.IsCheckedProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItem.KindProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

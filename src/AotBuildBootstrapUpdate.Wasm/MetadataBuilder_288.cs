@@ -17,22 +17,22 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				151,
 				typeof(global::Windows.UI.Xaml.Controls.InkToolbarMenuButton)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_220.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_220.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty("MenuKind", typeof(global::Windows.UI.Xaml.Controls.InkToolbarMenuKind), GetMenuKind);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarMenuButton.IsExtensionGlyphShownProperty);
+			bindableType.AddProperty("MenuKind", typeof(global::Windows.UI.Xaml.Controls.InkToolbarMenuKind), GetMenuKind);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarMenuButton.IsExtensionGlyphShownProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

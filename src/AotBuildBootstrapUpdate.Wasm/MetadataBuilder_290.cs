@@ -17,21 +17,21 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				138,
 				typeof(global::Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_026.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_026.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl.PenButtonProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarPenConfigurationControl.PenButtonProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

@@ -17,21 +17,21 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				151,
 				typeof(global::Windows.UI.Xaml.Controls.InkToolbarRulerButton)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_283.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_283.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarRulerButton.RulerProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarRulerButton.RulerProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

@@ -17,25 +17,25 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				156,
 				typeof(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_288.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_288.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.IsProtractorItemVisibleProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.IsRulerItemVisibleProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.ProtractorProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.RulerProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.SelectedStencilProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.IsProtractorItemVisibleProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.IsRulerItemVisibleProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.ProtractorProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.RulerProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.InkToolbarStencilButton.SelectedStencilProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

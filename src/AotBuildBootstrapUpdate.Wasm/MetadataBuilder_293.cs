@@ -17,19 +17,19 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				4,
 				typeof(global::Windows.UI.Xaml.Controls.ItemsPanelTemplate)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_111.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_111.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

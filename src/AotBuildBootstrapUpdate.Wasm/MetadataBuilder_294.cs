@@ -17,24 +17,24 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				6,
 				typeof(global::Windows.UI.Xaml.Controls.ItemsPickedEventArgs)
 			));
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty("AddedItems", typeof(global::System.Collections.Generic.IList<object>), GetAddedItems);
-			that.AddProperty("RemovedItems", typeof(global::System.Collections.Generic.IList<object>), GetRemovedItems);
-			that.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
-			that.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPickedEventArgs.DataContextProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPickedEventArgs.TemplatedParentProperty);
+			bindableType.AddProperty("AddedItems", typeof(global::System.Collections.Generic.IList<object>), GetAddedItems);
+			bindableType.AddProperty("RemovedItems", typeof(global::System.Collections.Generic.IList<object>), GetRemovedItems);
+			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPickedEventArgs.DataContextProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPickedEventArgs.TemplatedParentProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

@@ -17,29 +17,29 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				116,
 				typeof(global::Windows.UI.Xaml.Controls.ItemsPresenter)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_023.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_023.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty("AreHorizontalSnapPointsRegular", typeof(bool), GetAreHorizontalSnapPointsRegular);
-			that.AddProperty("AreVerticalSnapPointsRegular", typeof(bool), GetAreVerticalSnapPointsRegular);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.PaddingProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderTemplateProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderTransitionsProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterTemplateProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterTransitionsProperty);
+			bindableType.AddProperty("AreHorizontalSnapPointsRegular", typeof(bool), GetAreHorizontalSnapPointsRegular);
+			bindableType.AddProperty("AreVerticalSnapPointsRegular", typeof(bool), GetAreVerticalSnapPointsRegular);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.PaddingProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderTemplateProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.HeaderTransitionsProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterTemplateProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsPresenter.FooterTransitionsProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

@@ -17,33 +17,33 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				128,
 				typeof(global::Windows.UI.Xaml.Controls.ItemsWrapGrid)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_041.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_041.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty("FirstCacheIndex", typeof(int), GetFirstCacheIndex);
-			that.AddProperty("FirstVisibleIndex", typeof(int), GetFirstVisibleIndex);
-			that.AddProperty("LastCacheIndex", typeof(int), GetLastCacheIndex);
-			that.AddProperty("LastVisibleIndex", typeof(int), GetLastVisibleIndex);
-			that.AddProperty("ScrollingDirection", typeof(global::Windows.UI.Xaml.Controls.PanelScrollingDirection), GetScrollingDirection);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.CacheLengthProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.AreStickyGroupHeadersEnabledProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.GroupHeaderPlacementProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.GroupPaddingProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.ItemHeightProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.ItemWidthProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.OrientationProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.MaximumRowsOrColumnsProperty);
+			bindableType.AddProperty("FirstCacheIndex", typeof(int), GetFirstCacheIndex);
+			bindableType.AddProperty("FirstVisibleIndex", typeof(int), GetFirstVisibleIndex);
+			bindableType.AddProperty("LastCacheIndex", typeof(int), GetLastCacheIndex);
+			bindableType.AddProperty("LastVisibleIndex", typeof(int), GetLastVisibleIndex);
+			bindableType.AddProperty("ScrollingDirection", typeof(global::Windows.UI.Xaml.Controls.PanelScrollingDirection), GetScrollingDirection);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.CacheLengthProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.AreStickyGroupHeadersEnabledProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.GroupHeaderPlacementProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.GroupPaddingProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.ItemHeightProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.ItemWidthProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.OrientationProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ItemsWrapGrid.MaximumRowsOrColumnsProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{

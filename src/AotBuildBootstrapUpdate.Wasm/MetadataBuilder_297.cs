@@ -17,23 +17,23 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var that = (parent ?? new Uno.UI.DataBinding.BindableType(
+			var bindableType = (parent ?? new Uno.UI.DataBinding.BindableType(
 				160,
 				typeof(global::Windows.UI.Xaml.Controls.ListBox)
 			));
 
-			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_086.Build(that);
+			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_086.Build(bindableType);
 
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty("SelectedItems", typeof(global::System.Collections.Generic.IList<object>), GetSelectedItems);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ListBox.SelectionModeProperty);
-			that.AddProperty(global::Windows.UI.Xaml.Controls.ListBox.SingleSelectionFollowsFocusProperty);
+			bindableType.AddProperty("SelectedItems", typeof(global::System.Collections.Generic.IList<object>), GetSelectedItems);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ListBox.SelectionModeProperty);
+			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.ListBox.SingleSelectionFollowsFocusProperty);
 
-			return that;
+			return bindableType;
 		}
 		private static object CreateInstance()
 		{
