@@ -31,6 +31,6 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		static object GetLayoutState(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Microsoft.UI.Xaml.Controls.LayoutPanel)instance).LayoutState;
 
-		static void SetLayoutState(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Microsoft.UI.Xaml.Controls.LayoutPanel)instance).LayoutState = (global::System.Object)value;
+		static void SetLayoutState(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Microsoft.UI.Xaml.Controls.LayoutPanel)instance).LayoutState = value;
 	}
 }

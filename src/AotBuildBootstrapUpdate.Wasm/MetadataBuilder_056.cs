@@ -11,18 +11,18 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static global::Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((global::Uno.UI.DataBinding.BindableType)null);
+			return Build(null);
 		}
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = (parent) ?? (new global::Uno.UI.DataBinding.BindableType(11, typeof(global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)));
 			global::AotBuildBootstrapUpdate.Wasm.MetadataBuilder_002.Build(bindableType);
-			bindableType.AddProperty("IsReadOnly", typeof(bool), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).IsReadOnly, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
-			bindableType.AddProperty("Value", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Value, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
-			bindableType.AddProperty("SmallChange", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).SmallChange, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
-			bindableType.AddProperty("LargeChange", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).LargeChange, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
-			bindableType.AddProperty("Minimum", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Minimum, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
-			bindableType.AddProperty("Maximum", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Maximum, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("IsReadOnly", typeof(bool), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).IsReadOnly, null);
+			bindableType.AddProperty("Value", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Value, null);
+			bindableType.AddProperty("SmallChange", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).SmallChange, null);
+			bindableType.AddProperty("LargeChange", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).LargeChange, null);
+			bindableType.AddProperty("Minimum", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Minimum, null);
+			bindableType.AddProperty("Maximum", typeof(double), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ProgressBarAutomationPeer)instance).Maximum, null);
 			return bindableType;
 		}
 	}

@@ -11,7 +11,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static global::Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((global::Uno.UI.DataBinding.BindableType)null);
+			return Build(null);
 		}
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{

@@ -11,7 +11,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static global::Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((global::Uno.UI.DataBinding.BindableType)null);
+			return Build(null);
 		}
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
@@ -20,8 +20,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 			{
 				bindableType.AddActivator((() => new global::Microsoft.UI.Xaml.Controls.RatingItemInfo()));
 			}
-			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.RatingItemInfo)instance).Dispatcher, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
-			bindableType.AddProperty("IsStoreInitialized", typeof(bool), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.RatingItemInfo)instance).IsStoreInitialized, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.RatingItemInfo)instance).Dispatcher, null);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.RatingItemInfo)instance).IsStoreInitialized, null);
 			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.RatingItemInfo.DataContextProperty);
 			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.RatingItemInfo.TemplatedParentProperty);
 			return bindableType;

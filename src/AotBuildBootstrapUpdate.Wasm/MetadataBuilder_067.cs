@@ -11,7 +11,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static global::Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((global::Uno.UI.DataBinding.BindableType)null);
+			return Build(null);
 		}
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
@@ -20,8 +20,8 @@ namespace AotBuildBootstrapUpdate.Wasm
 			{
 				bindableType.AddActivator((() => new global::Microsoft.UI.Xaml.Controls.Layout()));
 			}
-			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.Layout)instance).Dispatcher, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
-			bindableType.AddProperty("IsStoreInitialized", typeof(bool), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.Layout)instance).IsStoreInitialized, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.Layout)instance).Dispatcher, null);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.Layout)instance).IsStoreInitialized, null);
 			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.Layout.DataContextProperty);
 			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.Layout.TemplatedParentProperty);
 			return bindableType;

@@ -11,7 +11,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static global::Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((global::Uno.UI.DataBinding.BindableType)null);
+			return Build(null);
 		}
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
@@ -21,7 +21,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 			{
 				bindableType.AddActivator((() => new global::Microsoft.UI.Xaml.Controls.ItemsRepeater()));
 			}
-			bindableType.AddProperty("ItemsSourceView", typeof(global::Microsoft.UI.Xaml.Controls.ItemsSourceView), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ItemsRepeater)instance).ItemsSourceView, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("ItemsSourceView", typeof(global::Microsoft.UI.Xaml.Controls.ItemsSourceView), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ItemsRepeater)instance).ItemsSourceView, null);
 			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty);
 			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty);
 			bindableType.AddProperty(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.LayoutProperty);

@@ -11,7 +11,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static global::Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((global::Uno.UI.DataBinding.BindableType)null);
+			return Build(null);
 		}
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
@@ -21,7 +21,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 			{
 				bindableType.AddActivator((() => new global::Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost()));
 			}
-			bindableType.AddProperty("CurrentAnchor", typeof(global::Windows.UI.Xaml.UIElement), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost)instance).CurrentAnchor, (global::Uno.UI.DataBinding.PropertySetterHandler)null);
+			bindableType.AddProperty("CurrentAnchor", typeof(global::Windows.UI.Xaml.UIElement), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost)instance).CurrentAnchor, null);
 			bindableType.AddProperty("ScrollViewer", typeof(global::Windows.UI.Xaml.Controls.ScrollViewer), (instance, precedence) => ((global::Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost)instance).ScrollViewer, (instance, value, precedence) => ((global::Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost)instance).ScrollViewer = (global::Windows.UI.Xaml.Controls.ScrollViewer)value);
 			return bindableType;
 		}

@@ -38,7 +38,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 			type.AddProperty("HasUnrealizedChildren", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetHasUnrealizedChildren), new global::Uno.UI.DataBinding.PropertySetterHandler(SetHasUnrealizedChildren));
 			type.AddProperty("Children", typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetChildren), null);
 			type.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), (Uno.UI.DataBinding.PropertySetterHandler)null);
+			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.TreeViewNode.ContentProperty);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.TreeViewNode.DepthProperty);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.TreeViewNode.HasChildrenProperty);
@@ -308,7 +308,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 			}
 
 			type.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), (Uno.UI.DataBinding.PropertySetterHandler)null);
+			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.NavigationViewItemPresenterTemplateSettings.IconWidthProperty);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.NavigationViewItemPresenterTemplateSettings.SmallerIconWidthProperty);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.NavigationViewItemPresenterTemplateSettings.DataContextProperty);
@@ -350,7 +350,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 			}
 
 			type.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), (Uno.UI.DataBinding.PropertySetterHandler)null);
+			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusFilterConverter.FilterProperty);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusFilterConverter.DataContextProperty);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusFilterConverter.TemplatedParentProperty);
@@ -391,7 +391,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 			}
 
 			type.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), (Uno.UI.DataBinding.PropertySetterHandler)null);
+			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusToThicknessConverter.MultiplierProperty);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusToThicknessConverter.ConversionKindProperty);
 			type.AddProperty(global::Microsoft.UI.Xaml.Controls.Primitives.CornerRadiusToThicknessConverter.DataContextProperty);
@@ -471,7 +471,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 		{
 			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(7, typeof(global::Windows.UI.Xaml.Media.Brush));
 			type.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
-			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), (Uno.UI.DataBinding.PropertySetterHandler)null);
+			type.AddProperty("IsStoreInitialized", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
 			type.AddProperty(global::Windows.UI.Xaml.Media.Brush.OpacityProperty);
 			type.AddProperty(global::Windows.UI.Xaml.Media.Brush.TransformProperty);
 			type.AddProperty(global::Windows.UI.Xaml.Media.Brush.RelativeTransformProperty);

@@ -55,7 +55,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 			((global::Windows.UI.Xaml.Controls.ScrollContentPresenter)instance).ScrollOwner;
 
 		private static void SetScrollOwner(object instance, object value, DependencyPropertyValuePrecedences? precedence) =>
-			((global::Windows.UI.Xaml.Controls.ScrollContentPresenter)instance).ScrollOwner = (object)value;
+			((global::Windows.UI.Xaml.Controls.ScrollContentPresenter)instance).ScrollOwner = value;
 
 		private static object GetExtentHeight(object instance, DependencyPropertyValuePrecedences? precedence) =>
 			((global::Windows.UI.Xaml.Controls.ScrollContentPresenter)instance).ExtentHeight;

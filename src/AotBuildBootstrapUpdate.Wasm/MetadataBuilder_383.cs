@@ -68,7 +68,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 
 		private static void SetScrollOwner(object instance, object value, DependencyPropertyValuePrecedences? precedence)
 		{
-			((global::Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel)instance).ScrollOwner = (object)value;
+			((global::Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel)instance).ScrollOwner = value;
 		}
 
 		private static object GetCanVerticallyScroll(object instance, DependencyPropertyValuePrecedences? precedence)

@@ -9,7 +9,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -30,14 +30,14 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetValue(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.TransformGroup)instance;
-			return (global::Windows.UI.Xaml.Media.Matrix)that.Value;
+			return that.Value;
 		}
 	}
 	internal static class MetadataBuilder_532
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -60,7 +60,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -83,7 +83,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetCompositionLight(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.XamlLight)instance;
-			return (global::Windows.UI.Composition.CompositionLight)that.CompositionLight;
+			return that.CompositionLight;
 		}
 		private static void SetCompositionLight(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
@@ -93,19 +93,19 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.XamlLight)instance;
-			return (global::Windows.UI.Core.CoreDispatcher)that.Dispatcher;
+			return that.Dispatcher;
 		}
 		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.XamlLight)instance;
-			return (bool)that.IsStoreInitialized;
+			return that.IsStoreInitialized;
 		}
 	}
 	internal static class MetadataBuilder_535
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -127,19 +127,19 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.Transition)instance;
-			return (global::Windows.UI.Core.CoreDispatcher)that.Dispatcher;
+			return that.Dispatcher;
 		}
 		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.Transition)instance;
-			return (bool)that.IsStoreInitialized;
+			return that.IsStoreInitialized;
 		}
 	}
 	internal static class MetadataBuilder_534
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -160,7 +160,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -183,19 +183,19 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.EasingFunctionBase)instance;
-			return (global::Windows.UI.Core.CoreDispatcher)that.Dispatcher;
+			return that.Dispatcher;
 		}
 		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.EasingFunctionBase)instance;
-			return (bool)that.IsStoreInitialized;
+			return that.IsStoreInitialized;
 		}
 	}
 	internal static class MetadataBuilder_536
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -217,7 +217,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -239,7 +239,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -262,7 +262,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -283,7 +283,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -311,19 +311,19 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.Timeline)instance;
-			return (global::Windows.UI.Core.CoreDispatcher)that.Dispatcher;
+			return that.Dispatcher;
 		}
 		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.Timeline)instance;
-			return (bool)that.IsStoreInitialized;
+			return that.IsStoreInitialized;
 		}
 	}
 	internal static class MetadataBuilder_541
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -349,7 +349,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -372,7 +372,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -394,12 +394,12 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetSize(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection)instance;
-			return (uint)that.Size;
+			return that.Size;
 		}
 		private static object GetCount(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection)instance;
-			return (int)that.Count;
+			return that.Count;
 		}
 		private static void SetCount(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
@@ -412,7 +412,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetIsReadOnly(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection)instance;
-			return (bool)that.IsReadOnly;
+			return that.IsReadOnly;
 		}
 		private static void SetIsReadOnly(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
@@ -427,7 +427,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -441,19 +441,19 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo)instance;
-			return (global::Windows.UI.Core.CoreDispatcher)that.Dispatcher;
+			return that.Dispatcher;
 		}
 		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo)instance;
-			return (bool)that.IsStoreInitialized;
+			return that.IsStoreInitialized;
 		}
 	}
 	internal static class MetadataBuilder_545
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -476,7 +476,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -499,7 +499,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -524,7 +524,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -545,7 +545,7 @@ namespace AotBuildBootstrapUpdate.Wasm
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
@@ -561,19 +561,19 @@ namespace AotBuildBootstrapUpdate.Wasm
 		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.ColorKeyFrame)instance;
-			return (global::Windows.UI.Core.CoreDispatcher)that.Dispatcher;
+			return that.Dispatcher;
 		}
 		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			var that = (global::Windows.UI.Xaml.Media.Animation.ColorKeyFrame)instance;
-			return (bool)that.IsStoreInitialized;
+			return that.IsStoreInitialized;
 		}
 	}
 	internal static class MetadataBuilder_550
 	{
 		internal static Uno.UI.DataBinding.IBindableType Build()
 		{
-			return Build((Uno.UI.DataBinding.BindableType) null);
+			return Build(null);
 		}
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
